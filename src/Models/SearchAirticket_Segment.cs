@@ -84,7 +84,7 @@ namespace Air.Supplier.Common.Entity.Dtos.Models
         /// <summary>
         /// 废弃 不做使用
         /// </summary>
-        public DtaAccess.Domain.Enums.Air.Supplier.Common.Entity.Dtos.Enums.GdsType? GdsType { get; set; }
+        public GdsType? GdsType { get; set; }
 
         /// <summary>
         /// 废弃 不做使用

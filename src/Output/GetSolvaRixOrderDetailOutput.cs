@@ -1,5 +1,6 @@
 using Air.Supplier.Common.Domain.Enums;
 using Air.Supplier.Common.Domain.Models;
+using Air.Supplier.Common.Entity.Dtos.Enums;
 using Air.Supplier.Common.Entity.Dtos.Models;
 using Air.Supplier.Common.Entity.Result;
 using System.Collections.Generic;
@@ -46,7 +47,7 @@ namespace Air.Supplier.Common.Entity.Dtos.Output
         /// <summary>
         /// 订单状态 1 待支付 2 出票中 3 出票完成 4 出票失败 5 取消(订单已取消)
         /// </summary>
-        public AirticketsOrderStatus OrderStatus { get; set; }
+        public SupplierOrderStatus OrderStatus { get; set; }
 
         /// <summary>
         /// 航段数 0二程 1 为单程

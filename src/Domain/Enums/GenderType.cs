@@ -1,0 +1,21 @@
+namespace Air.Supplier.Common.Domain.Enums
+{
+    /// <summary>
+    /// 性别
+    /// </summary>
+    public enum GenderType
+    {
+        /// <summary>
+        /// 未知
+        /// </summary>
+        Unknown = 0,
+        /// <summary>
+        /// 男
+        /// </summary>
+        Male = 1,
+        /// <summary>
+        /// 女
+        /// </summary>
+        Female = 2
+    }
+}

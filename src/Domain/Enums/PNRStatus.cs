@@ -1,0 +1,9 @@
+namespace Air.Supplier.Common.Domain.Enums
+{
+    /// <summary>
+    /// PNR状态
+    /// </summary>
+    public enum PNRStatus
+    {
+    }
+}

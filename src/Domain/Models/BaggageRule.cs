@@ -1,0 +1,9 @@
+namespace Air.Supplier.Common.Domain.Models
+{
+    /// <summary>
+    /// 行李规则
+    /// </summary>
+    public class BaggageRule
+    {
+    }
+}
