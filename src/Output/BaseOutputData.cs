@@ -9,13 +9,13 @@ namespace Air.Supplier.Common.Entity.Dtos.Output
     /// </summary>
     public class BaseOutputData
     {
-        //
-        // 摘要:
-        //     此次请求是否成功
+        /// <summary>
+        /// 此次请求是否成功
+        /// </summary>
         public bool Success { get; set; }
-        //
-        // 摘要:
-        //     错误信息
+        /// <summary>
+        /// 错误信息
+        /// </summary>
         public string Message { get; set; }
     }
 }
